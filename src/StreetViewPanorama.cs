@@ -372,6 +372,23 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 		static IntPtr id_animateTo_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_J;
+		[Register ("animateTo", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaCamera;J)V", "GetAnimateTo_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_JHandler")]
+		public virtual unsafe void AnimateTo (global::Android.Gms.Maps.Model.StreetViewPanoramaCamera camera, long duration)
+		{
+			if (id_animateTo_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_J == IntPtr.Zero)
+				id_animateTo_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_J = JNIEnv.GetMethodID (class_ref, "animateTo", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaCamera;J)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (camera);
+				__args [1] = new JValue (duration);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_animateTo_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "animateTo", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaCamera;J)V"), __args);
+			} finally {
+			}
+		}
 
 		public event EventHandler<StreetViewPanoramaCameraChangeEventArgs> StreetViewPanoramaCameraChange {
 			add {
@@ -462,6 +479,23 @@ namespace Android.Gms.Maps {
 		}
 #pragma warning restore 0169
 
+		[Register ("orientationToPoint", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)Landroid/graphics/Point;", "GetOrientationToPoint_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_Handler")]
+		public virtual unsafe global::Android.Graphics.Point OrientationToPoint (global::Android.Gms.Maps.Model.StreetViewPanoramaOrientation orientation)
+		{
+			if (id_orientationToPoint_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ == IntPtr.Zero)
+				id_orientationToPoint_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ = JNIEnv.GetMethodID (class_ref, "orientationToPoint", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)Landroid/graphics/Point;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (orientation);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (JNIEnv.CallObjectMethod (Handle, id_orientationToPoint_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Point> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "orientationToPoint", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)Landroid/graphics/Point;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_pointToOrientation_Landroid_graphics_Point_;
 		static Delegate cb_pointToOrientation_Landroid_graphics_Point_;
 #pragma warning disable 0169
@@ -481,10 +515,78 @@ namespace Android.Gms.Maps {
 		}
 #pragma warning restore 0169
 
+		[Register ("pointToOrientation", "(Landroid/graphics/Point;)Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;", "GetPointToOrientation_Landroid_graphics_Point_Handler")]
+		public virtual unsafe global::Android.Gms.Maps.Model.StreetViewPanoramaOrientation PointToOrientation (global::Android.Graphics.Point point)
+		{
+			if (id_pointToOrientation_Landroid_graphics_Point_ == IntPtr.Zero)
+				id_pointToOrientation_Landroid_graphics_Point_ = JNIEnv.GetMethodID (class_ref, "pointToOrientation", "(Landroid/graphics/Point;)Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (point);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Model.StreetViewPanoramaOrientation> (JNIEnv.CallObjectMethod (Handle, id_pointToOrientation_Landroid_graphics_Point_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Model.StreetViewPanoramaOrientation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "pointToOrientation", "(Landroid/graphics/Point;)Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setOnStreetViewPanoramaCameraChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaCameraChangeListener_;
+		[Register ("setOnStreetViewPanoramaCameraChangeListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaCameraChangeListener;)V", "")]
+		public unsafe void SetOnStreetViewPanoramaCameraChangeListener (global::Android.Gms.Maps.StreetViewPanorama.IOnStreetViewPanoramaCameraChangeListener listener)
+		{
+			if (id_setOnStreetViewPanoramaCameraChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaCameraChangeListener_ == IntPtr.Zero)
+				id_setOnStreetViewPanoramaCameraChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaCameraChangeListener_ = JNIEnv.GetMethodID (class_ref, "setOnStreetViewPanoramaCameraChangeListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaCameraChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_setOnStreetViewPanoramaCameraChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaCameraChangeListener_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setOnStreetViewPanoramaChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaChangeListener_;
+		[Register ("setOnStreetViewPanoramaChangeListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaChangeListener;)V", "")]
+		public unsafe void SetOnStreetViewPanoramaChangeListener (global::Android.Gms.Maps.StreetViewPanorama.IOnStreetViewPanoramaChangeListener listener)
+		{
+			if (id_setOnStreetViewPanoramaChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaChangeListener_ == IntPtr.Zero)
+				id_setOnStreetViewPanoramaChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaChangeListener_ = JNIEnv.GetMethodID (class_ref, "setOnStreetViewPanoramaChangeListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaChangeListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_setOnStreetViewPanoramaChangeListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaChangeListener_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setOnStreetViewPanoramaClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaClickListener_;
+		[Register ("setOnStreetViewPanoramaClickListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaClickListener;)V", "")]
+		public unsafe void SetOnStreetViewPanoramaClickListener (global::Android.Gms.Maps.StreetViewPanorama.IOnStreetViewPanoramaClickListener listener)
+		{
+			if (id_setOnStreetViewPanoramaClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaClickListener_ == IntPtr.Zero)
+				id_setOnStreetViewPanoramaClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaClickListener_ = JNIEnv.GetMethodID (class_ref, "setOnStreetViewPanoramaClickListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_setOnStreetViewPanoramaClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaClickListener_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setOnStreetViewPanoramaLongClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaLongClickListener_;
+		[Register ("setOnStreetViewPanoramaLongClickListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaLongClickListener;)V", "")]
+		public unsafe void SetOnStreetViewPanoramaLongClickListener (global::Android.Gms.Maps.StreetViewPanorama.IOnStreetViewPanoramaLongClickListener listener)
+		{
+			if (id_setOnStreetViewPanoramaLongClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaLongClickListener_ == IntPtr.Zero)
+				id_setOnStreetViewPanoramaLongClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaLongClickListener_ = JNIEnv.GetMethodID (class_ref, "setOnStreetViewPanoramaLongClickListener", "(Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaLongClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_setOnStreetViewPanoramaLongClickListener_Lcom_google_android_gms_maps_StreetViewPanorama_OnStreetViewPanoramaLongClickListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPosition_Lcom_google_android_gms_maps_model_LatLng_;
 #pragma warning disable 0169
@@ -521,8 +623,41 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 		static IntPtr id_setPosition_Lcom_google_android_gms_maps_model_LatLng_;
+		[Register ("setPosition", "(Lcom/google/android/gms/maps/model/LatLng;)V", "GetSetPosition_Lcom_google_android_gms_maps_model_LatLng_Handler")]
+		public virtual unsafe void SetPosition (global::Android.Gms.Maps.Model.LatLng position)
+		{
+			if (id_setPosition_Lcom_google_android_gms_maps_model_LatLng_ == IntPtr.Zero)
+				id_setPosition_Lcom_google_android_gms_maps_model_LatLng_ = JNIEnv.GetMethodID (class_ref, "setPosition", "(Lcom/google/android/gms/maps/model/LatLng;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (position);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPosition_Lcom_google_android_gms_maps_model_LatLng_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPosition", "(Lcom/google/android/gms/maps/model/LatLng;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setPosition_Lcom_google_android_gms_maps_model_LatLng_I;
+		[Register ("setPosition", "(Lcom/google/android/gms/maps/model/LatLng;I)V", "GetSetPosition_Lcom_google_android_gms_maps_model_LatLng_IHandler")]
+		public virtual unsafe void SetPosition (global::Android.Gms.Maps.Model.LatLng position, int radius)
+		{
+			if (id_setPosition_Lcom_google_android_gms_maps_model_LatLng_I == IntPtr.Zero)
+				id_setPosition_Lcom_google_android_gms_maps_model_LatLng_I = JNIEnv.GetMethodID (class_ref, "setPosition", "(Lcom/google/android/gms/maps/model/LatLng;I)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (position);
+				__args [1] = new JValue (radius);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPosition_Lcom_google_android_gms_maps_model_LatLng_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPosition", "(Lcom/google/android/gms/maps/model/LatLng;I)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setPosition_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -542,6 +677,24 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 		static IntPtr id_setPosition_Ljava_lang_String_;
+		[Register ("setPosition", "(Ljava/lang/String;)V", "GetSetPosition_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetPosition (string panoId)
+		{
+			if (id_setPosition_Ljava_lang_String_ == IntPtr.Zero)
+				id_setPosition_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPosition", "(Ljava/lang/String;)V");
+			IntPtr native_panoId = JNIEnv.NewString (panoId);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_panoId);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPosition_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPosition", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_panoId);
+			}
+		}
 
 		WeakReference weak_implementor_SetOnStreetViewPanoramaCameraChangeListener;
 		WeakReference weak_implementor_SetOnStreetViewPanoramaChangeListener;
@@ -610,6 +763,14 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_;
+			public unsafe void OnStreetViewPanoramaCameraChange (global::Android.Gms.Maps.Model.StreetViewPanoramaCamera camera)
+			{
+				if (id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_ == IntPtr.Zero)
+					id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaCameraChange", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaCamera;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (camera);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_, __args);
+			}
 
 		}
 		
@@ -716,6 +877,14 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_;
+			public unsafe void OnStreetViewPanoramaChange (global::Android.Gms.Maps.Model.StreetViewPanoramaLocation location)
+			{
+				if (id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_ == IntPtr.Zero)
+					id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaChange", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaLocation;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (location);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_, __args);
+			}
 
 		}
 		
@@ -822,6 +991,14 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_;
+			public unsafe void OnStreetViewPanoramaClick (global::Android.Gms.Maps.Model.StreetViewPanoramaOrientation orientation)
+			{
+				if (id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ == IntPtr.Zero)
+					id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaClick", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (orientation);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args);
+			}
 
 		}
 		
@@ -928,6 +1105,14 @@ namespace Android.Gms.Maps {
 #pragma warning restore 0169
 
 			IntPtr id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_;
+			public unsafe void OnStreetViewPanoramaLongClick (global::Android.Gms.Maps.Model.StreetViewPanoramaOrientation orientation)
+			{
+				if (id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ == IntPtr.Zero)
+					id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaLongClick", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)V");
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (orientation);
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args);
+			}
 
 		}
 		

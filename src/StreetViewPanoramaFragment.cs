@@ -123,6 +123,22 @@ namespace Android.Gms.Maps {
 		}
 
 		static IntPtr id_getStreetViewPanoramaAsync_Lcom_google_android_gms_maps_OnStreetViewPanoramaReadyCallback_;
+		[global::Android.Runtime.Register ("getStreetViewPanoramaAsync", "(Lcom/google/android/gms/maps/OnStreetViewPanoramaReadyCallback;)V", "GetGetStreetViewPanoramaAsync_Lcom_google_android_gms_maps_OnStreetViewPanoramaReadyCallback_Handler")]
+		public virtual unsafe void GetStreetViewPanoramaAsync (global::Android.Gms.Maps.IOnStreetViewPanoramaReadyCallback callback)
+		{
+			if (id_getStreetViewPanoramaAsync_Lcom_google_android_gms_maps_OnStreetViewPanoramaReadyCallback_ == IntPtr.Zero)
+				id_getStreetViewPanoramaAsync_Lcom_google_android_gms_maps_OnStreetViewPanoramaReadyCallback_ = JNIEnv.GetMethodID (class_ref, "getStreetViewPanoramaAsync", "(Lcom/google/android/gms/maps/OnStreetViewPanoramaReadyCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (callback);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getStreetViewPanoramaAsync_Lcom_google_android_gms_maps_OnStreetViewPanoramaReadyCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStreetViewPanoramaAsync", "(Lcom/google/android/gms/maps/OnStreetViewPanoramaReadyCallback;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_newInstance;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.google.android.gms.maps']/class[@name='StreetViewPanoramaFragment']/method[@name='newInstance' and count(parameter)=0]"

@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+
+namespace Android.Gms.Maps.Model {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.google.android.gms.maps.model']/class[@name='StreetViewPanoramaCamera']"
+	[global::Android.Runtime.Register ("com/google/android/gms/maps/model/StreetViewPanoramaCamera", DoNotGenerateAcw=true)]
+	public partial class StreetViewPanoramaCamera : global::Java.Lang.Object {
+
+		static IntPtr bearing_jfieldId;
+
+		[Register ("bearing")]
+		public float Bearing {
+			get {
+				if (bearing_jfieldId == IntPtr.Zero)
+					bearing_jfieldId = JNIEnv.GetFieldID (class_ref, "bearing", "F");
+				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, bearing_jfieldId);
+			}
+		}
+
+		static IntPtr tilt_jfieldId;
+
+		[Register ("tilt")]
+		public float Tilt {
+			get {
+				if (tilt_jfieldId == IntPtr.Zero)
+					tilt_jfieldId = JNIEnv.GetFieldID (class_ref, "tilt", "F");
+				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, tilt_jfieldId);
+			}
+		}
+
+		static IntPtr zoom_jfieldId;
+
+		[Register ("zoom")]
+		public float Zoom {
+			get {
+				if (zoom_jfieldId == IntPtr.Zero)
+					zoom_jfieldId = JNIEnv.GetFieldID (class_ref, "zoom", "F");
+				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, zoom_jfieldId);
+			}
+		}
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return global::Android.Runtime.JNIEnv.FindClass ("com/google/android/gms/maps/model/StreetViewPanoramaCamera", ref java_class_handle);
+			}
+		}
+
+		protected StreetViewPanoramaCamera (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static IntPtr id_ctor_FFF;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.google.android.gms.maps.model']/class[@name='StreetViewPanoramaCamera']/constructor[@name='StreetViewPanoramaCamera' and count(parameter)=3 and parameter[1][@type='float'] and parameter[2][@type='float'] and parameter[3][@type='float']]"
+		[global::Android.Runtime.Register (".ctor", "(FFF)V", "")]
+		public unsafe StreetViewPanoramaCamera (float zoom, float tilt, float bearing)
+			: base (IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (zoom);
+				__args [1] = new JValue (tilt);
+				__args [2] = new JValue (bearing);
+				if (id_ctor_FFF == IntPtr.Zero)
+					id_ctor_FFF = global::Android.Runtime.JNIEnv.GetMethodID (class_ref, "<init>", "(FFF)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_FFF, __args),
+						global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_FFF, __args);
+			} finally {
+			}
+		}
+	}
+}

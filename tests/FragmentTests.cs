@@ -1,0 +1,47 @@
+using System;
+using System.Collections.Generic;
+using Android.Gms.Maps;
+using Android.Gms.Maps.Model;
+using Xunit;
+
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
+namespace Tests {
+
+	// The app's ready callback: a managed class that Java calls back.
+	class ReadyCallback : Java.Lang.Object, IOnStreetViewPanoramaReadyCallback {
+		public readonly List<StreetViewPanorama> Received = new List<StreetViewPanorama> ();
+
+		public void OnStreetViewPanoramaReady (StreetViewPanorama panorama)
+		{
+			Received.Add (panorama);
+		}
+	}
+
+	class AppFragment : StreetViewPanoramaFragment {
+	}
+
+	public class FragmentTests {
+
+		[Fact]
+		public void EachWayOfMakingAFragmentHandsTheCallbackItsPanorama ()
+		{
+			foreach (var fragment in new StreetViewPanoramaFragment [] { StreetViewPanoramaFragment.NewInstance (), new StreetViewPanoramaFragment (), new AppFragment () }) {
+				var callback = new ReadyCallback ();
+				fragment.GetStreetViewPanoramaAsync (callback);
+				var panorama = Assert.Single (callback.Received);
+				Assert.NotNull (panorama);
+#pragma warning disable 0618
+				Assert.Same (fragment.StreetViewPanorama, panorama);
+#pragma warning restore 0618
+			}
+		}
+
+		[Fact]
+		public void ListenerInvokerRefusesAJavaObjectThatIsNoListener ()
+		{
+			var position = new LatLng (1, 2);
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<StreetViewPanorama.IOnStreetViewPanoramaClickListener> (position.Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+		}
+	}
+}
