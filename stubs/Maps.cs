@@ -31,6 +31,7 @@ namespace Stubs {
 			return JNIEnv.New (Maps + "StreetViewPanoramaView", ("panorama", NewPanorama ()), ("state", "created")).Handle;
 		}
 
+		// The view's lifecycle state: "created", or the last lifecycle call that reached it.
 		public static string ViewState (IntPtr view)
 		{
 			return (string) JNIEnv.Get (view) ["state"];
@@ -75,8 +76,8 @@ namespace Stubs {
 				.Method ("<init>", "()V", (self, a) => Set (self, ("panorama", NewPanorama ())));
 			fragment.Method ("newInstance", "()L" + Maps + "StreetViewPanoramaFragment;", (self, a) => JNIEnv.New (Maps + "StreetViewPanoramaFragment", ("panorama", NewPanorama ())));
 			var view = JNIEnv.Define (Maps + "StreetViewPanoramaView", "android/widget/FrameLayout");
-			foreach (var state in new [] { "Resume", "Pause", "LowMemory", "Destroy" })
-				view.Method ("on" + state, "()V", (self, a) => Set (self, ("state", state)));
+			foreach (var call in new [] { "onResume", "onPause", "onLowMemory", "onDestroy" })
+				view.Method (call, "()V", (self, a) => Set (self, ("state", call)));
 			foreach (var holder in new [] { fragment, view }) {
 				holder.Method ("getStreetViewPanorama", "()L" + Panorama + ";", (self, a) => self ["panorama"]);
 				holder.Method ("getStreetViewPanoramaAsync", "(L" + Maps + "OnStreetViewPanoramaReadyCallback;)V", (self, a) => {

@@ -131,7 +131,8 @@ namespace Android.Runtime {
 			Define ("java/lang/Object", null).Method ("<init>", "()V", (self, a) => null);
 			Define ("java/lang/String");
 			Define ("java/lang/Boolean").Method ("booleanValue", "()Z", (self, a) => self ["value"]);
-			Define ("java/lang/Integer").Method ("intValue", "()I", (self, a) => self ["value"]);
+			Define ("java/lang/Integer").Method ("intValue", "()I", (self, a) => self ["value"])
+				.Method ("valueOf", "(I)Ljava/lang/Integer;", (self, a) => Box ("java/lang/Integer", a [0].i));
 			Stubs.Host.Define ();
 		}
 

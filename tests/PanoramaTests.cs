@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
+using Android.Runtime;
 using Stubs;
 using Xunit;
 
@@ -80,6 +81,13 @@ namespace Tests {
 			Assert.Equal (new string [] { "acropolis", null }, heard.ConvertAll (l => l?.PanoId));
 		}
 
+		// Java code: the listener that the Java panorama holds.
+		IntPtr CameraChangeListener ()
+		{
+			var field = JNIEnv.GetFieldID (JNIEnv.GetObjectClass (panorama.Handle), "cameraChangeListener", "Lcom/google/android/gms/maps/StreetViewPanorama$OnStreetViewPanoramaCameraChangeListener;");
+			return JNIEnv.GetObjectField (panorama.Handle, field);
+		}
+
 		[Fact]
 		public void AnimateToMovesTheCameraAndTellsItsHandlersUntilTheLastIsRemoved ()
 		{
@@ -90,7 +98,9 @@ namespace Tests {
 			Assert.Equal ((2f, 10f, 90f), (panorama.PanoramaCamera.Zoom, panorama.PanoramaCamera.Tilt, panorama.PanoramaCamera.Bearing));
 			Assert.Equal (90f, Assert.Single (heard).Bearing);
 
+			Assert.NotEqual (IntPtr.Zero, CameraChangeListener ());
 			panorama.StreetViewPanoramaCameraChange -= handler;
+			Assert.Equal (IntPtr.Zero, CameraChangeListener ());
 			panorama.AnimateTo (new StreetViewPanoramaCamera (1, 0, 0), 0);
 			Assert.Single (heard);
 			Assert.Equal (1f, panorama.PanoramaCamera.Zoom);
