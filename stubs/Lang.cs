@@ -60,7 +60,8 @@ namespace Java.Lang {
 				type = JNIEnv.RegisteredType (c.Name);
 			if (typeof (T).IsInterface && !typeof (T).IsAssignableFrom (type))
 				type = JNIEnv.FindType (typeof (T).GetCustomAttribute<RegisterAttribute> (false).Connector);
-			return (T) JNIEnv.Construct (type, handle, transfer);
+			var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			return (T) JNIEnv.Invoke (() => Activator.CreateInstance (type, flags, null, new object [] { handle, transfer }, null));
 		}
 
 		public void Dispose ()

@@ -39,18 +39,18 @@ namespace Stubs {
 
 		public static void Tap (IntPtr panorama, int x, int y)
 		{
-			Touch (panorama, x, y, "clickListener", "Click");
+			Touch (panorama, x, y, "Click");
 		}
 
 		public static void LongPress (IntPtr panorama, int x, int y)
 		{
-			Touch (panorama, x, y, "longClickListener", "LongClick");
+			Touch (panorama, x, y, "LongClick");
 		}
 
-		static void Touch (IntPtr panorama, int x, int y, string listener, string name)
+		static void Touch (IntPtr panorama, int x, int y, string listener)
 		{
 			var self = JNIEnv.Get (panorama);
-			Notify (self, listener, "$OnStreetViewPanorama" + name + "Listener", "onStreetViewPanorama" + name, "StreetViewPanoramaOrientation", ToOrientation (self, x, y));
+			Notify (self, listener, "StreetViewPanoramaOrientation", ToOrientation (self, x, y));
 		}
 
 		// The Java classes.
@@ -88,11 +88,16 @@ namespace Stubs {
 			}
 		}
 
-		static object Set (JavaObject self, params (string Field, object Value) [] values)
+		static JavaObject Set (JavaObject self, params (string Field, object Value) [] values)
 		{
 			foreach (var (field, value) in values)
 				self [field] = value;
-			return null;
+			return self;
+		}
+
+		static string Field (string name)
+		{
+			return char.ToLowerInvariant (name [0]) + name.Substring (1);
 		}
 
 		static JavaObject Obj (JValue value)
@@ -100,22 +105,19 @@ namespace Stubs {
 			return JNIEnv.Get (value.l);
 		}
 
-		static JavaObject Camera (float zoom, float tilt, float bearing)
-		{
-			return JNIEnv.New (Model + "StreetViewPanoramaCamera", ("zoom", zoom), ("tilt", tilt), ("bearing", bearing));
-		}
-
 		static JavaObject NewPanorama ()
 		{
-			return JNIEnv.New (Panorama, ("camera", Camera (0, 0, 0)),
+			return JNIEnv.New (Panorama, ("camera", JNIEnv.New (Model + "StreetViewPanoramaCamera", ("zoom", 0f), ("tilt", 0f), ("bearing", 0f))),
 				("panningGesturesEnabled", true), ("streetNamesEnabled", true), ("userNavigationEnabled", true), ("zoomGesturesEnabled", true));
 		}
 
-		static void Notify (JavaObject self, string listener, string type, string method, string argument, JavaObject value)
+		// Calls the panorama's listener of that name, where one is set, with the value.
+		static void Notify (JavaObject self, string listener, string type, JavaObject value)
 		{
-			var target = (JavaObject) self [listener];
+			var target = (JavaObject) self [Field (listener) + "Listener"];
+			var method = JNIEnv.GetMethodID (JNIEnv.FindClass (Panorama + "$OnStreetViewPanorama" + listener + "Listener"), "onStreetViewPanorama" + listener, "(L" + Model + type + ";)V");
 			if (target != null)
-				JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.FindClass (Panorama + type), method, "(L" + Model + argument + ";)V"), new JValue (value?.Handle ?? IntPtr.Zero));
+				JNIEnv.CallVoidMethod (target.Handle, method, new JValue (value?.Handle ?? IntPtr.Zero));
 		}
 
 		static void DefinePanorama ()
@@ -124,8 +126,7 @@ namespace Stubs {
 				.Method ("getLocation", "()L" + Model + "StreetViewPanoramaLocation;", (self, a) => self ["location"])
 				.Method ("getPanoramaCamera", "()L" + Model + "StreetViewPanoramaCamera;", (self, a) => self ["camera"])
 				.Method ("animateTo", "(L" + Model + "StreetViewPanoramaCamera;J)V", (self, a) => {
-					self ["camera"] = Obj (a [0]);
-					Notify (self, "cameraChangeListener", "$OnStreetViewPanoramaCameraChangeListener", "onStreetViewPanoramaCameraChange", "StreetViewPanoramaCamera", Obj (a [0]));
+					Notify (Set (self, ("camera", Obj (a [0]))), "CameraChange", "StreetViewPanoramaCamera", Obj (a [0]));
 					return null;
 				})
 				.Method ("setPosition", "(L" + Model + "LatLng;)V", (self, a) => Locate (self, Nearest (Obj (a [0]), 50)))
@@ -134,12 +135,12 @@ namespace Stubs {
 				.Method ("orientationToPoint", "(L" + Model + "StreetViewPanoramaOrientation;)Landroid/graphics/Point;", (self, a) => ToPoint (self, Obj (a [0])))
 				.Method ("pointToOrientation", "(Landroid/graphics/Point;)L" + Model + "StreetViewPanoramaOrientation;", (self, a) => ToOrientation (self, (int) Obj (a [0]) ["x"], (int) Obj (a [0]) ["y"]));
 			foreach (var name in new [] { "PanningGestures", "StreetNames", "UserNavigation", "ZoomGestures" }) {
-				var field = char.ToLowerInvariant (name [0]) + name.Substring (1) + "Enabled";
+				var field = Field (name) + "Enabled";
 				panorama.Method ("is" + name + "Enabled", "()Z", (self, a) => self [field]);
 				panorama.Method ("set" + name + "Enabled", "(Z)V", (self, a) => Set (self, (field, a [0].z)));
 			}
-			foreach (var (name, field) in new [] { ("CameraChange", "cameraChangeListener"), ("Change", "changeListener"), ("Click", "clickListener"), ("LongClick", "longClickListener") })
-				panorama.Method ("setOnStreetViewPanorama" + name + "Listener", "(L" + Panorama + "$OnStreetViewPanorama" + name + "Listener;)V", (self, a) => Set (self, (field, Obj (a [0]))));
+			foreach (var name in new [] { "CameraChange", "Change", "Click", "LongClick" })
+				panorama.Method ("setOnStreetViewPanorama" + name + "Listener", "(L" + Panorama + "$OnStreetViewPanorama" + name + "Listener;)V", (self, a) => Set (self, (Field (name) + "Listener", Obj (a [0]))));
 		}
 
 		// The Street View service: the location becomes the panorama found, or null, and the change
@@ -149,7 +150,7 @@ namespace Stubs {
 			self ["location"] = found == null ? null : JNIEnv.New (Model + "StreetViewPanoramaLocation",
 				("panoId", JNIEnv.Get (JNIEnv.NewString (found.Value.Id))),
 				("position", JNIEnv.New (Model + "LatLng", ("latitude", found.Value.Latitude), ("longitude", found.Value.Longitude))));
-			Notify (self, "changeListener", "$OnStreetViewPanoramaChangeListener", "onStreetViewPanoramaChange", "StreetViewPanoramaLocation", (JavaObject) self ["location"]);
+			Notify (self, "Change", "StreetViewPanoramaLocation", (JavaObject) self ["location"]);
 			return null;
 		}
 
@@ -214,21 +215,16 @@ namespace Stubs {
 				.Method ("getPosition", "()L" + Model + "LatLng;", (self, a) => self ["position"])
 				.Method ("getRadius", "()Ljava/lang/Integer;", (self, a) => self ["radius"])
 				.Method ("getStreetViewPanoramaCamera", "()L" + Model + "StreetViewPanoramaCamera;", (self, a) => self ["camera"])
-				.Method ("panoramaId", "(Ljava/lang/String;)" + returns, (self, a) => Build (self, ("panoramaId", Obj (a [0]))))
-				.Method ("position", "(L" + Model + "LatLng;)" + returns, (self, a) => Build (self, ("position", Obj (a [0]))))
-				.Method ("position", "(L" + Model + "LatLng;Ljava/lang/Integer;)" + returns, (self, a) => Build (self, ("position", Obj (a [0])), ("radius", Obj (a [1]))))
-				.Method ("panoramaCamera", "(L" + Model + "StreetViewPanoramaCamera;)" + returns, (self, a) => Build (self, ("camera", Obj (a [0]))));
+				.Method ("panoramaId", "(Ljava/lang/String;)" + returns, (self, a) => Set (self, ("panoramaId", Obj (a [0]))))
+				.Method ("position", "(L" + Model + "LatLng;)" + returns, (self, a) => Set (self, ("position", Obj (a [0]))))
+				.Method ("position", "(L" + Model + "LatLng;Ljava/lang/Integer;)" + returns, (self, a) => Set (self, ("position", Obj (a [0])), ("radius", Obj (a [1]))))
+				.Method ("panoramaCamera", "(L" + Model + "StreetViewPanoramaCamera;)" + returns, (self, a) => Set (self, ("camera", Obj (a [0]))));
 			foreach (var name in new [] { "PanningGesturesEnabled", "StreetNamesEnabled", "UseViewLifecycleInFragment", "UserNavigationEnabled", "ZoomGesturesEnabled" }) {
-				var field = char.ToLowerInvariant (name [0]) + name.Substring (1);
+				var field = Field (name);
 				options.Method ("get" + name, "()Ljava/lang/Boolean;", (self, a) => self [field]);
-				options.Method (field, "(Z)" + returns, (self, a) => Build (self, (field, JNIEnv.Box ("java/lang/Boolean", a [0].z))));
+				options.Method (field, "(Z)" + returns, (self, a) => Set (self, (field, JNIEnv.Box ("java/lang/Boolean", a [0].z))));
 			}
 		}
 
-		static JavaObject Build (JavaObject self, params (string Field, object Value) [] values)
-		{
-			Set (self, values);
-			return self;
-		}
 	}
 }

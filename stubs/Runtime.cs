@@ -11,7 +11,7 @@ using System.Runtime.InteropServices;
 
 namespace Android.Runtime {
 
-	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Constructor | AttributeTargets.Field)]
+	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Constructor)]
 	public sealed class RegisterAttribute : Attribute {
 		public RegisterAttribute (string name)
 		{
@@ -93,7 +93,6 @@ namespace Android.Runtime {
 		internal string Name;
 		internal JavaClass Super;
 		internal JavaClass [] Interfaces;
-		internal Type Managed;
 		internal readonly Dictionary<string, JavaMethod> Methods = new Dictionary<string, JavaMethod> ();
 		internal readonly Dictionary<string, (string Connector, Type Declaring)> Connectors = new Dictionary<string, (string, Type)> ();
 
@@ -206,7 +205,6 @@ namespace Android.Runtime {
 				return cls;
 			var interfaces = type.GetInterfaces ().Where (i => i.GetCustomAttribute<RegisterAttribute> (false) != null).ToList ();
 			cls = Define (name, ClassOf (type.BaseType).Name, interfaces.Select (i => i.GetCustomAttribute<RegisterAttribute> (false).Name).ToArray ());
-			cls.Managed = type;
 			for (var t = type; t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw != true; t = t.BaseType)
 				foreach (var m in t.GetMethods (BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
 					Connect (cls, m.GetBaseDefinition ());
@@ -245,10 +243,11 @@ namespace Android.Runtime {
 			return AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetType (name)).First (t => t != null);
 		}
 
-		internal static object Construct (Type type, params object [] args)
+		// Makes a reflection call and throws what the called code threw.
+		internal static object Invoke (Func<object> call)
 		{
 			try {
-				return Activator.CreateInstance (type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, args, null);
+				return call ();
 			} catch (TargetInvocationException e) {
 				ExceptionDispatchInfo.Throw (e.InnerException);
 				throw;
@@ -286,12 +285,7 @@ namespace Android.Runtime {
 				'D' => args [n].d,
 				_ => (object) args [n].l,
 			}));
-			try {
-				return handler.DynamicInvoke (values.ToArray ());
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Throw (e.InnerException);
-				throw;
-			}
+			return Invoke (() => handler.DynamicInvoke (values.ToArray ()));
 		}
 
 		// The kinds of a signature's parameters: 'L' for every object or array.

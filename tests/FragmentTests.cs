@@ -23,18 +23,23 @@ namespace Tests {
 
 	public class FragmentTests {
 
+		// The callback of GetStreetViewPanoramaAsync receives the panorama that the deprecated getter returns.
+		internal static void AssertReadyWithItsPanorama (Action<ReadyCallback> getStreetViewPanoramaAsync, Func<StreetViewPanorama> streetViewPanorama)
+		{
+			var callback = new ReadyCallback ();
+			getStreetViewPanoramaAsync (callback);
+			var panorama = Assert.Single (callback.Received);
+			Assert.NotNull (panorama);
+			Assert.Same (streetViewPanorama (), panorama);
+		}
+
 		[Fact]
 		public void EachWayOfMakingAFragmentHandsTheCallbackItsPanorama ()
 		{
-			foreach (var fragment in new StreetViewPanoramaFragment [] { StreetViewPanoramaFragment.NewInstance (), new StreetViewPanoramaFragment (), new AppFragment () }) {
-				var callback = new ReadyCallback ();
-				fragment.GetStreetViewPanoramaAsync (callback);
-				var panorama = Assert.Single (callback.Received);
-				Assert.NotNull (panorama);
 #pragma warning disable 0618
-				Assert.Same (fragment.StreetViewPanorama, panorama);
+			foreach (var fragment in new StreetViewPanoramaFragment [] { StreetViewPanoramaFragment.NewInstance (), new StreetViewPanoramaFragment (), new AppFragment () })
+				AssertReadyWithItsPanorama (fragment.GetStreetViewPanoramaAsync, () => fragment.StreetViewPanorama);
 #pragma warning restore 0618
-			}
 		}
 
 		[Fact]

@@ -14,12 +14,8 @@ namespace Tests {
 		public void ViewFromJavaHandsTheCallbackItsPanorama ()
 		{
 			var view = Java.Lang.Object.GetObject<StreetViewPanoramaView> (Host.InflateView (), JniHandleOwnership.DoNotTransfer);
-			var callback = new ReadyCallback ();
-			view.GetStreetViewPanoramaAsync (callback);
-			var panorama = Assert.Single (callback.Received);
-			Assert.NotNull (panorama);
 #pragma warning disable 0618
-			Assert.Same (view.StreetViewPanorama, panorama);
+			FragmentTests.AssertReadyWithItsPanorama (view.GetStreetViewPanoramaAsync, () => view.StreetViewPanorama);
 #pragma warning restore 0618
 		}
 
