@@ -4,6 +4,7 @@ using Android.Gms.Maps;
 using Android.Gms.Maps.Model;
 using Xunit;
 
+// The stand-in Java world is one for the process and serves one thread at a time.
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 namespace Tests {

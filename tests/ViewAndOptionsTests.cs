@@ -46,7 +46,7 @@ namespace Tests {
 			Assert.Equal (0, options.DescribeContents ());
 		}
 
-		// Java code: makes an options object and calls its builder methods.
+		// Java code: calls a builder method of the options object.
 		static IntPtr Build (IntPtr options, string name, string parameters, params JValue [] args)
 		{
 			var cls = JNIEnv.FindClass ("com/google/android/gms/maps/StreetViewPanoramaOptions");
