@@ -60,9 +60,9 @@ namespace Stubs {
 			JNIEnv.Define ("android/graphics/Point");
 			JNIEnv.Define ("android/app/Fragment");
 			JNIEnv.Define ("android/widget/FrameLayout");
-			JNIEnv.Define (Model + "LatLng").Method ("<init>", "(DD)V", (self, a) => Set (self, ("latitude", a [0].d), ("longitude", a [1].d)));
-			JNIEnv.Define (Model + "StreetViewPanoramaCamera").Method ("<init>", "(FFF)V", (self, a) => Set (self, ("zoom", a [0].f), ("tilt", a [1].f), ("bearing", a [2].f)));
-			JNIEnv.Define (Model + "StreetViewPanoramaOrientation").Method ("<init>", "(FF)V", (self, a) => Set (self, ("tilt", a [0].f), ("bearing", a [1].f)));
+			JNIEnv.Define (Model + "LatLng").Method ("<init>", "(DD)V", (self, a) => self.Set (("latitude", a [0].d), ("longitude", a [1].d)));
+			JNIEnv.Define (Model + "StreetViewPanoramaCamera").Method ("<init>", "(FFF)V", (self, a) => self.Set (("zoom", a [0].f), ("tilt", a [1].f), ("bearing", a [2].f)));
+			JNIEnv.Define (Model + "StreetViewPanoramaOrientation").Method ("<init>", "(FF)V", (self, a) => self.Set (("tilt", a [0].f), ("bearing", a [1].f)));
 			JNIEnv.Define (Model + "StreetViewPanoramaLocation");
 			JNIEnv.Define (Maps + "OnStreetViewPanoramaReadyCallback", null).Method ("onStreetViewPanoramaReady", "(L" + Panorama + ";)V");
 			JNIEnv.Define (Panorama + "$OnStreetViewPanoramaCameraChangeListener", null).Method ("onStreetViewPanoramaCameraChange", "(L" + Model + "StreetViewPanoramaCamera;)V");
@@ -72,12 +72,12 @@ namespace Stubs {
 			DefinePanorama ();
 			DefineOptions ();
 
-			var fragment = JNIEnv.Define (Maps + "StreetViewPanoramaFragment", "android/app/Fragment")
-				.Method ("<init>", "()V", (self, a) => Set (self, ("panorama", NewPanorama ())));
-			fragment.Method ("newInstance", "()L" + Maps + "StreetViewPanoramaFragment;", (self, a) => JNIEnv.New (Maps + "StreetViewPanoramaFragment", ("panorama", NewPanorama ())));
+			JavaCode init = (self, a) => self.Set (("panorama", NewPanorama ()));
+			var fragment = JNIEnv.Define (Maps + "StreetViewPanoramaFragment", "android/app/Fragment").Method ("<init>", "()V", init);
+			fragment.Method ("newInstance", "()L" + Maps + "StreetViewPanoramaFragment;", (self, a) => init (JNIEnv.New (fragment.Name), a));
 			var view = JNIEnv.Define (Maps + "StreetViewPanoramaView", "android/widget/FrameLayout");
 			foreach (var call in new [] { "onResume", "onPause", "onLowMemory", "onDestroy" })
-				view.Method (call, "()V", (self, a) => Set (self, ("state", call)));
+				view.Method (call, "()V", (self, a) => self.Set (("state", call)));
 			foreach (var holder in new [] { fragment, view }) {
 				holder.Method ("getStreetViewPanorama", "()L" + Panorama + ";", (self, a) => self ["panorama"]);
 				holder.Method ("getStreetViewPanoramaAsync", "(L" + Maps + "OnStreetViewPanoramaReadyCallback;)V", (self, a) => {
@@ -86,13 +86,6 @@ namespace Stubs {
 					return null;
 				});
 			}
-		}
-
-		static JavaObject Set (JavaObject self, params (string Field, object Value) [] values)
-		{
-			foreach (var (field, value) in values)
-				self [field] = value;
-			return self;
 		}
 
 		static string Field (string name)
@@ -126,7 +119,7 @@ namespace Stubs {
 				.Method ("getLocation", "()L" + Model + "StreetViewPanoramaLocation;", (self, a) => self ["location"])
 				.Method ("getPanoramaCamera", "()L" + Model + "StreetViewPanoramaCamera;", (self, a) => self ["camera"])
 				.Method ("animateTo", "(L" + Model + "StreetViewPanoramaCamera;J)V", (self, a) => {
-					Notify (Set (self, ("camera", Obj (a [0]))), "CameraChange", "StreetViewPanoramaCamera", Obj (a [0]));
+					Notify (self.Set (("camera", Obj (a [0]))), "CameraChange", "StreetViewPanoramaCamera", Obj (a [0]));
 					return null;
 				})
 				.Method ("setPosition", "(L" + Model + "LatLng;)V", (self, a) => Locate (self, Nearest (Obj (a [0]), 50)))
@@ -137,10 +130,10 @@ namespace Stubs {
 			foreach (var name in new [] { "PanningGestures", "StreetNames", "UserNavigation", "ZoomGestures" }) {
 				var field = Field (name) + "Enabled";
 				panorama.Method ("is" + name + "Enabled", "()Z", (self, a) => self [field]);
-				panorama.Method ("set" + name + "Enabled", "(Z)V", (self, a) => Set (self, (field, a [0].z)));
+				panorama.Method ("set" + name + "Enabled", "(Z)V", (self, a) => self.Set ((field, a [0].z)));
 			}
 			foreach (var name in new [] { "CameraChange", "Change", "Click", "LongClick" })
-				panorama.Method ("setOnStreetViewPanorama" + name + "Listener", "(L" + Panorama + "$OnStreetViewPanorama" + name + "Listener;)V", (self, a) => Set (self, (Field (name) + "Listener", Obj (a [0]))));
+				panorama.Method ("setOnStreetViewPanorama" + name + "Listener", "(L" + Panorama + "$OnStreetViewPanorama" + name + "Listener;)V", (self, a) => self.Set ((Field (name) + "Listener", Obj (a [0]))));
 		}
 
 		// The Street View service: the location becomes the panorama found, or null, and the change
@@ -215,14 +208,14 @@ namespace Stubs {
 				.Method ("getPosition", "()L" + Model + "LatLng;", (self, a) => self ["position"])
 				.Method ("getRadius", "()Ljava/lang/Integer;", (self, a) => self ["radius"])
 				.Method ("getStreetViewPanoramaCamera", "()L" + Model + "StreetViewPanoramaCamera;", (self, a) => self ["camera"])
-				.Method ("panoramaId", "(Ljava/lang/String;)" + returns, (self, a) => Set (self, ("panoramaId", Obj (a [0]))))
-				.Method ("position", "(L" + Model + "LatLng;)" + returns, (self, a) => Set (self, ("position", Obj (a [0]))))
-				.Method ("position", "(L" + Model + "LatLng;Ljava/lang/Integer;)" + returns, (self, a) => Set (self, ("position", Obj (a [0])), ("radius", Obj (a [1]))))
-				.Method ("panoramaCamera", "(L" + Model + "StreetViewPanoramaCamera;)" + returns, (self, a) => Set (self, ("camera", Obj (a [0]))));
+				.Method ("panoramaId", "(Ljava/lang/String;)" + returns, (self, a) => self.Set (("panoramaId", Obj (a [0]))))
+				.Method ("position", "(L" + Model + "LatLng;)" + returns, (self, a) => self.Set (("position", Obj (a [0]))))
+				.Method ("position", "(L" + Model + "LatLng;Ljava/lang/Integer;)" + returns, (self, a) => self.Set (("position", Obj (a [0])), ("radius", Obj (a [1]))))
+				.Method ("panoramaCamera", "(L" + Model + "StreetViewPanoramaCamera;)" + returns, (self, a) => self.Set (("camera", Obj (a [0]))));
 			foreach (var name in new [] { "PanningGesturesEnabled", "StreetNamesEnabled", "UseViewLifecycleInFragment", "UserNavigationEnabled", "ZoomGesturesEnabled" }) {
 				var field = Field (name);
 				options.Method ("get" + name, "()Ljava/lang/Boolean;", (self, a) => self [field]);
-				options.Method (field, "(Z)" + returns, (self, a) => Set (self, (field, JNIEnv.Box ("java/lang/Boolean", a [0].z))));
+				options.Method (field, "(Z)" + returns, (self, a) => self.Set ((field, JNIEnv.Box ("java/lang/Boolean", a [0].z))));
 			}
 		}
 

@@ -81,6 +81,13 @@ namespace Android.Runtime {
 			get { return fields.TryGetValue (field, out var value) ? value : null; }
 			set { fields [field] = value; }
 		}
+
+		internal JavaObject Set (params (string Field, object Value) [] values)
+		{
+			foreach (var (field, value) in values)
+				this [field] = value;
+			return this;
+		}
 	}
 
 	internal sealed class JavaMethod {
@@ -176,10 +183,8 @@ namespace Android.Runtime {
 		internal static JavaObject New (string cls, params (string Field, object Value) [] values)
 		{
 			var value = new JavaObject { Class = Class (cls) };
-			foreach (var (field, v) in values)
-				value [field] = v;
 			Add (value);
-			return value;
+			return value.Set (values);
 		}
 
 		internal static JavaObject Box (string cls, object value)
