@@ -189,7 +189,7 @@ namespace Stubs {
 			var k = PixelsPerDegree (camera);
 			var bearing = ((float) camera ["bearing"] + (x - Width / 2) / k) % 360.0;
 			return JNIEnv.New (Model + "StreetViewPanoramaOrientation",
-				("tilt", (float) ((float) camera ["tilt"] - (y - Height / 2) / k)), ("bearing", (float) (bearing < 0 ? bearing + 360 : bearing)));
+				("tilt", (float) ((float) camera ["tilt"] - (y - Height / 2) / k)), ("bearing", (float) (bearing < 0 ? bearing + 360 : bearing) % 360));
 		}
 
 		static bool Inside (int x, int y)

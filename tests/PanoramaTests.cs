@@ -119,6 +119,10 @@ namespace Tests {
 			var orientation = panorama.PointToOrientation (centre);
 			Assert.Equal ((5f, 350f), (orientation.Tilt, orientation.Bearing));
 			Assert.Null (panorama.OrientationToPoint (new StreetViewPanoramaOrientation (5, 170)));
+
+			// A bearing just below 0 that comes out as 360 once narrowed to float is brought to 0.
+			panorama.AnimateTo (new StreetViewPanoramaCamera (0, 0, 0.9f), 0);
+			Assert.Equal (0f, panorama.PointToOrientation (panorama.OrientationToPoint (new StreetViewPanoramaOrientation (0, 0))).Bearing);
 		}
 
 		[Fact]
