@@ -80,7 +80,7 @@ namespace Android.Gms.Maps {
 				id_onStreetViewPanoramaReady_Lcom_google_android_gms_maps_StreetViewPanorama_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaReady", "(Lcom/google/android/gms/maps/StreetViewPanorama;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (panorama);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaReady_Lcom_google_android_gms_maps_StreetViewPanorama_, __args);
+			JNIEnv.CallVoidMethod (Handle, id_onStreetViewPanoramaReady_Lcom_google_android_gms_maps_StreetViewPanorama_, __args);
 		}
 
 	}

@@ -14,7 +14,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (latitude_jfieldId == IntPtr.Zero)
 					latitude_jfieldId = JNIEnv.GetFieldID (class_ref, "latitude", "D");
-				return JNIEnv.GetDoubleField (((global::Java.Lang.Object) this).Handle, latitude_jfieldId);
+				return JNIEnv.GetDoubleField (Handle, latitude_jfieldId);
 			}
 		}
 
@@ -25,7 +25,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (longitude_jfieldId == IntPtr.Zero)
 					longitude_jfieldId = JNIEnv.GetFieldID (class_ref, "longitude", "D");
-				return JNIEnv.GetDoubleField (((global::Java.Lang.Object) this).Handle, longitude_jfieldId);
+				return JNIEnv.GetDoubleField (Handle, longitude_jfieldId);
 			}
 		}
 

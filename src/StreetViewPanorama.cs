@@ -398,7 +398,7 @@ namespace Android.Gms.Maps {
 			}
 			remove {
 				EventHelper.RemoveEventHandler<IOnStreetViewPanoramaCameraChangeListener, IOnStreetViewPanoramaCameraChangeListenerImplementor>(ref weak_implementor_SetOnStreetViewPanoramaCameraChangeListener, IOnStreetViewPanoramaCameraChangeListenerImplementor.__IsEmpty,
-					__v => SetOnStreetViewPanoramaCameraChangeListener ((IOnStreetViewPanoramaCameraChangeListener) null),
+					__v => SetOnStreetViewPanoramaCameraChangeListener (null),
 					__h => __h.Handler -= value);
 			}
 		}
@@ -415,7 +415,7 @@ namespace Android.Gms.Maps {
 			}
 			remove {
 				EventHelper.RemoveEventHandler<IOnStreetViewPanoramaChangeListener, IOnStreetViewPanoramaChangeListenerImplementor>(ref weak_implementor_SetOnStreetViewPanoramaChangeListener, IOnStreetViewPanoramaChangeListenerImplementor.__IsEmpty,
-					__v => SetOnStreetViewPanoramaChangeListener ((IOnStreetViewPanoramaChangeListener) null),
+					__v => SetOnStreetViewPanoramaChangeListener (null),
 					__h => __h.Handler -= value);
 			}
 		}
@@ -432,7 +432,7 @@ namespace Android.Gms.Maps {
 			}
 			remove {
 				EventHelper.RemoveEventHandler<IOnStreetViewPanoramaClickListener, IOnStreetViewPanoramaClickListenerImplementor>(ref weak_implementor_SetOnStreetViewPanoramaClickListener, IOnStreetViewPanoramaClickListenerImplementor.__IsEmpty,
-					__v => SetOnStreetViewPanoramaClickListener ((IOnStreetViewPanoramaClickListener) null),
+					__v => SetOnStreetViewPanoramaClickListener (null),
 					__h => __h.Handler -= value);
 			}
 		}
@@ -449,7 +449,7 @@ namespace Android.Gms.Maps {
 			}
 			remove {
 				EventHelper.RemoveEventHandler<IOnStreetViewPanoramaLongClickListener, IOnStreetViewPanoramaLongClickListenerImplementor>(ref weak_implementor_SetOnStreetViewPanoramaLongClickListener, IOnStreetViewPanoramaLongClickListenerImplementor.__IsEmpty,
-					__v => SetOnStreetViewPanoramaLongClickListener ((IOnStreetViewPanoramaLongClickListener) null),
+					__v => SetOnStreetViewPanoramaLongClickListener (null),
 					__h => __h.Handler -= value);
 			}
 		}
@@ -769,7 +769,7 @@ namespace Android.Gms.Maps {
 					id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaCameraChange", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaCamera;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (camera);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onStreetViewPanoramaCameraChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaCamera_, __args);
 			}
 
 		}
@@ -795,7 +795,7 @@ namespace Android.Gms.Maps {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/gms/maps/StreetViewPanorama_OnStreetViewPanoramaCameraChangeListenerImplementor", "()V"), 
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -883,7 +883,7 @@ namespace Android.Gms.Maps {
 					id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaChange", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaLocation;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (location);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onStreetViewPanoramaChange_Lcom_google_android_gms_maps_model_StreetViewPanoramaLocation_, __args);
 			}
 
 		}
@@ -909,7 +909,7 @@ namespace Android.Gms.Maps {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/gms/maps/StreetViewPanorama_OnStreetViewPanoramaChangeListenerImplementor", "()V"), 
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -997,7 +997,7 @@ namespace Android.Gms.Maps {
 					id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaClick", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (orientation);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onStreetViewPanoramaClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args);
 			}
 
 		}
@@ -1023,7 +1023,7 @@ namespace Android.Gms.Maps {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/gms/maps/StreetViewPanorama_OnStreetViewPanoramaClickListenerImplementor", "()V"), 
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 
@@ -1111,7 +1111,7 @@ namespace Android.Gms.Maps {
 					id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_ = JNIEnv.GetMethodID (class_ref, "onStreetViewPanoramaLongClick", "(Lcom/google/android/gms/maps/model/StreetViewPanoramaOrientation;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (orientation);
-				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args);
+				JNIEnv.CallVoidMethod (Handle, id_onStreetViewPanoramaLongClick_Lcom_google_android_gms_maps_model_StreetViewPanoramaOrientation_, __args);
 			}
 
 		}
@@ -1137,7 +1137,7 @@ namespace Android.Gms.Maps {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/google/android/gms/maps/StreetViewPanorama_OnStreetViewPanoramaLongClickListenerImplementor", "()V"), 
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				this.sender = sender;
 			}
 

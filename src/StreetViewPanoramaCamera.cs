@@ -14,7 +14,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (bearing_jfieldId == IntPtr.Zero)
 					bearing_jfieldId = JNIEnv.GetFieldID (class_ref, "bearing", "F");
-				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, bearing_jfieldId);
+				return JNIEnv.GetFloatField (Handle, bearing_jfieldId);
 			}
 		}
 
@@ -25,7 +25,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (tilt_jfieldId == IntPtr.Zero)
 					tilt_jfieldId = JNIEnv.GetFieldID (class_ref, "tilt", "F");
-				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, tilt_jfieldId);
+				return JNIEnv.GetFloatField (Handle, tilt_jfieldId);
 			}
 		}
 
@@ -36,7 +36,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (zoom_jfieldId == IntPtr.Zero)
 					zoom_jfieldId = JNIEnv.GetFieldID (class_ref, "zoom", "F");
-				return JNIEnv.GetFloatField (((global::Java.Lang.Object) this).Handle, zoom_jfieldId);
+				return JNIEnv.GetFloatField (Handle, zoom_jfieldId);
 			}
 		}
 
