@@ -474,8 +474,7 @@ namespace Android.Gms.Maps {
 		{
 			Android.Gms.Maps.StreetViewPanorama __this = global::Java.Lang.Object.GetObject<Android.Gms.Maps.StreetViewPanorama> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Gms.Maps.Model.StreetViewPanoramaOrientation orientation = global::Java.Lang.Object.GetObject<Android.Gms.Maps.Model.StreetViewPanoramaOrientation> (native_orientation, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.OrientationToPoint (orientation));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.OrientationToPoint (orientation));
 		}
 #pragma warning restore 0169
 
@@ -510,8 +509,7 @@ namespace Android.Gms.Maps {
 		{
 			Android.Gms.Maps.StreetViewPanorama __this = global::Java.Lang.Object.GetObject<Android.Gms.Maps.StreetViewPanorama> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Android.Graphics.Point point = global::Java.Lang.Object.GetObject<Android.Graphics.Point> (native_point, JniHandleOwnership.DoNotTransfer);
-			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PointToOrientation (point));
-			return __ret;
+			return JNIEnv.ToLocalJniHandle (__this.PointToOrientation (point));
 		}
 #pragma warning restore 0169
 

@@ -14,8 +14,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (panoId_jfieldId == IntPtr.Zero)
 					panoId_jfieldId = JNIEnv.GetFieldID (class_ref, "panoId", "Ljava/lang/String;");
-				IntPtr __ret = JNIEnv.GetObjectField (Handle, panoId_jfieldId);
-				return JNIEnv.GetString (__ret, JniHandleOwnership.TransferLocalRef);
+				return JNIEnv.GetString (JNIEnv.GetObjectField (Handle, panoId_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -26,8 +25,7 @@ namespace Android.Gms.Maps.Model {
 			get {
 				if (position_jfieldId == IntPtr.Zero)
 					position_jfieldId = JNIEnv.GetFieldID (class_ref, "position", "Lcom/google/android/gms/maps/model/LatLng;");
-				IntPtr __ret = JNIEnv.GetObjectField (Handle, position_jfieldId);
-				return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Model.LatLng> (__ret, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Android.Gms.Maps.Model.LatLng> (JNIEnv.GetObjectField (Handle, position_jfieldId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
